@@ -6,14 +6,14 @@ public class Backgrounddecay : MonoBehaviour
 
 	private void Awake()
 	{
-		this.player = GameObject.FindGameObjectWithTag("MainCamera").transform;
+		this.mainCamera = GameObject.FindGameObjectWithTag("MainCamera").transform;
 	}
 
 	private void Update()
 	{
 		// With decay 2 the backdrop moves half as far as the camera. Decay must be nonzero.
-		base.transform.position = this.player.position / this.decay + new Vector3(0f, 0f, 50f);
+		base.transform.position = this.mainCamera.position / this.decay + new Vector3(0f, 0f, 50f);
 	}
 
-	private Transform player;
+	private Transform mainCamera;
 }
